@@ -1,0 +1,3 @@
+using System.Web.UI;
+
+[assembly: WebResource("VWPXVImageLibrary.SLXVImages.xap", "application/x-silverlight-app")]

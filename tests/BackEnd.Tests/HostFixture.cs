@@ -1,0 +1,46 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Threading;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    // Starts the stand-in SharePoint host on a free loopback port over the site folder that the build lays out.
+    public class HostFixture : IDisposable
+    {
+        public readonly string Site;
+        public readonly HttpClient Client = new HttpClient();
+        readonly Process process;
+
+        public HostFixture()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(folder, "site", "bin")))
+                folder = Path.GetDirectoryName(folder.TrimEnd('/'));
+            Site = Path.Combine(folder, "site");
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            process = Process.Start(new ProcessStartInfo("mono", Path.Combine(Site, "bin", "SharePointHost.exe") + " " + port) { UseShellExecute = false });
+            Client.BaseAddress = new Uri("http://127.0.0.1:" + port + "/");
+            for (int i = 0; ; i++)
+            {
+                try { Client.GetAsync("").Wait(); return; }
+                catch (AggregateException) when (i < 100) { Thread.Sleep(200); }
+            }
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+        }
+    }
+
+    [CollectionDefinition("host")]
+    public class HostCollection : ICollectionFixture<HostFixture> { }
+}
