@@ -9,10 +9,11 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // Starts the stand-in SharePoint host on a free loopback port over the site folder that the build lays out.
+    // Starts the stand-in SharePoint host on a free loopback port over a copy of the site folder that the build lays out.
     public class HostFixture : IDisposable
     {
-        public readonly string Site;
+        public readonly string Repository;
+        public readonly string Site = Path.Combine(Path.GetTempPath(), "site-" + Guid.NewGuid());
         public readonly HttpClient Client = new HttpClient();
         readonly Process process;
 
@@ -21,12 +22,13 @@ namespace BackEnd.Tests
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(folder, "site", "bin")))
                 folder = Path.GetDirectoryName(folder.TrimEnd('/'));
-            Site = Path.Combine(folder, "site");
+            Repository = folder;
+            Process.Start("cp", "-r " + Path.Combine(folder, "site") + " " + Site).WaitForExit();
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            process = Process.Start(new ProcessStartInfo("mono", Path.Combine(Site, "bin", "SharePointHost.exe") + " " + port) { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("mono", Path.Combine(Site, "bin", "SharePointHost.exe") + " " + port + " " + Site) { UseShellExecute = false });
             Client.BaseAddress = new Uri("http://127.0.0.1:" + port + "/");
             for (int i = 0; ; i++)
             {
@@ -38,6 +40,7 @@ namespace BackEnd.Tests
         public void Dispose()
         {
             process.Kill();
+            Directory.Delete(Site, true);
         }
     }
 

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="XV.Feature.ExportDoc.Layouts.XV.Feature.ExportDoc.ExportDoc" %>
