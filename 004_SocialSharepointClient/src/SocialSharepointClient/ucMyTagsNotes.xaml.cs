@@ -10,6 +10,7 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.ComponentModel;
 using SocialSharepointClient.UserPServices;
+using SocialSharepointClient.SocialServices;
 using FluidKit.Controls;
 using System.Windows.Media.Animation;
 
