@@ -75,9 +75,11 @@ namespace SocialSharepointClient {
             if (System.Linq.Enumerable.Count(managerProperty.Values) > 0)
                 manager = managerProperty.Values[0].Value.ToString();
             childParent.Add(AccountName, manager);
-            // The root is the empty name, so accounts whose manager is "" become top-level
-            // entries. An account whose manager is not itself a key is never reached: if U has
-            // manager M and M is not in the map, neither U nor any account under U is shown.
+            // The root is the empty name, so accounts whose manager is "" or is not itself a key
+            // become top-level entries.
+            foreach (string account in System.Linq.Enumerable.ToList(childParent.Keys))
+                if (!childParent.ContainsKey(childParent[account]))
+                    childParent[account] = "";
             HierarchieHelper root = CreateHierarchie(childParent, "");
             FillTreeView(root);
         }

@@ -54,8 +54,7 @@ namespace SocialSharepointClient {
         
         #line 17 "..\..\ucMyProfile.xaml"
         /// <summary>
-        /// Replaced only when a non-empty PictureURL arrives; the source is built from the first
-        /// value of that property.
+        /// The source is built from the first value of PictureURL, and cleared when it has none.
         /// </summary>
         internal System.Windows.Controls.Image imgProfilPicture;
         
@@ -302,8 +301,7 @@ namespace SocialSharepointClient {
                 case "PictureURL":
                     // Only the first value is used for the picture.
                     string pictureUrl = GetSingleStringForPropertyData(pd);
-                    if (pictureUrl != "")
-                        imgProfilPicture.Source = new System.Windows.Media.Imaging.BitmapImage(new System.Uri(pictureUrl));
+                    imgProfilPicture.Source = pictureUrl != "" ? new System.Windows.Media.Imaging.BitmapImage(new System.Uri(pictureUrl)) : null;
                     break;
                 case "SPS-StatusNotes":
                     // Multi-valued properties appear as one string, for example values "a" and "b"
