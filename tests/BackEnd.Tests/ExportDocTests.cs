@@ -8,7 +8,7 @@ namespace BackEnd.Tests
     [Collection("host")]
     public class ExportDocTests
     {
-        const string Page = "_layouts/XV.Feature.ExportDoc/ExportDoc.aspx?List=0c6d5a2e-4f1b-4d8a-9a3e-2b7c1e5f9d40&Items=1|2|&Format=";
+        const string Page = "_layouts/XV.Feature.ExportDoc/ExportDoc.aspx?List=0c6d5a2e-4f1b-4d8a-9a3e-2b7c1e5f9d40&Items=";
         const string CloseDialog = "window.frameElement.commonModalDialogClose(0,'');";
         readonly HostFixture host;
         readonly string library;
@@ -29,7 +29,7 @@ namespace BackEnd.Tests
         {
             string[] before = Directory.GetDirectories(library);
 
-            string answer = await host.Client.GetStringAsync(Page + "PDF");
+            string answer = await host.Client.GetStringAsync(Page + "1|2|&Format=PDF");
 
             Assert.Contains(CloseDialog, answer);
             string folder = Assert.Single(Directory.GetDirectories(library).Except(before));
@@ -42,10 +42,22 @@ namespace BackEnd.Tests
         {
             string[] before = Directory.GetDirectories(library);
 
-            string answer = await host.Client.GetStringAsync(Page + "DOCX");
+            string answer = await host.Client.GetStringAsync(Page + "1|2|&Format=DOCX");
 
             Assert.DoesNotContain(CloseDialog, answer);
             Assert.Equal(before, Directory.GetDirectories(library));
+        }
+
+        [Fact]
+        public async Task SelectedIdOutsideTheLibraryIsSkipped()
+        {
+            string[] before = Directory.GetDirectories(library);
+
+            string answer = await host.Client.GetStringAsync(Page + "9|2|&Format=RTF");
+
+            Assert.Contains(CloseDialog, answer);
+            string folder = Assert.Single(Directory.GetDirectories(library).Except(before));
+            Assert.Equal(new[] { "report.rtf" }, Directory.GetFiles(folder).Select(Path.GetFileName));
         }
     }
 }
