@@ -23,12 +23,12 @@ namespace BackEnd.Tests
             while (!Directory.Exists(Path.Combine(folder, "site", "bin")))
                 folder = Path.GetDirectoryName(folder.TrimEnd('/'));
             Repository = folder;
-            Process.Start("cp", "-r " + Path.Combine(folder, "site") + " " + Site).WaitForExit();
+            Process.Start("cp", "-r \"" + Path.Combine(folder, "site") + "\" \"" + Site + "\"").WaitForExit();
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            process = Process.Start(new ProcessStartInfo("mono", Path.Combine(Site, "bin", "SharePointHost.exe") + " " + port + " " + Site) { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Site, "bin", "SharePointHost.exe") + "\" " + port + " \"" + Site + "\"") { UseShellExecute = false });
             Client.BaseAddress = new Uri("http://127.0.0.1:" + port + "/");
             for (int i = 0; ; i++)
             {
