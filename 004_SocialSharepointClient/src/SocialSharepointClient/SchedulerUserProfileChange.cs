@@ -33,6 +33,7 @@ namespace SocialSharepointClient
 
         private void Scheduler(object sender, EventArgs ea)
         {
+            accountChange.Clear();
             ContactData[] col = ups.GetUserColleagues("demo\\user1");
             StringBuilder sb = new StringBuilder();
             string accountname=null;
@@ -82,6 +83,7 @@ namespace SocialSharepointClient
                 sa.Title = "Des changements dans votre réseau";
                 sa.Message = Message;
                 sa.AccountName = accountName;
+                sa.Closed += delegate { sa = null; };
             }
         }
 
