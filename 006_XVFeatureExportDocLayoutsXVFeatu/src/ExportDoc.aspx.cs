@@ -48,7 +48,10 @@ namespace XV.Feature.ExportDoc.Layouts.XV.Feature.ExportDoc
                         targetExtension = ".xps";
                         break;
                     case SaveFormat.DocumentMacroEnabled:
+                        targetExtension = ".docm";
+                        break;
                     case SaveFormat.XML:
+                        targetExtension = ".xml";
                         break;
                 }
 
@@ -56,8 +59,9 @@ namespace XV.Feature.ExportDoc.Layouts.XV.Feature.ExportDoc
                 impjob.Start();
                
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                SPUtility.TransferToErrorPage(ex.Message);
                 return;
             }
             //Close the window/page and send data to the parent page
@@ -92,6 +96,7 @@ namespace XV.Feature.ExportDoc.Layouts.XV.Feature.ExportDoc
         {
             
             SPList fromLibrary = SPContext.Current.Web.Lists[sourceLibraryId];
+            SPUtility.ValidateFormDigest();
             SPContext.Current.Web.AllowUnsafeUpdates = true;
 
             string[] selectedItems = items.Trim('|').Split('|');
@@ -117,7 +122,7 @@ namespace XV.Feature.ExportDoc.Layouts.XV.Feature.ExportDoc
                     var destUrl = SPContext.Current.Web.Url + "/" + fromLibrary.RootFolder.Url + "/" + folderName + "/" + destName;
                     try
                     {
-                        job.AddFile(SPContext.Current.Site.Url + sourceItem.File.ServerRelativeUrl, destUrl);
+                        job.AddFile(new Uri(new Uri(SPContext.Current.Site.Url), sourceItem.File.ServerRelativeUrl).AbsoluteUri, destUrl);
                     }
                     catch (Exception)
                     {

@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Web;
 using System.Web.Configuration;
 using Microsoft.SharePoint.Utilities;
 
@@ -85,7 +86,7 @@ namespace Microsoft.SharePoint
         }
 
         public string Url { get; }
-        public string ServerRelativeUrl { get { return "/" + Url; } }
+        public string ServerRelativeUrl { get { return VirtualPathUtility.ToAbsolute("~/" + Url); } }
     }
 
     public class SPFile

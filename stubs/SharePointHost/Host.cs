@@ -23,9 +23,9 @@ namespace SharePointHost
             return null;
         }
 
-        public Answer Process(string verb, string page, string query)
+        public Answer Process(string verb, string page, string query, string contentType, byte[] body)
         {
-            WorkerRequest request = new WorkerRequest(verb, page, query);
+            WorkerRequest request = new WorkerRequest(verb, page, query, contentType, body);
             HttpRuntime.ProcessRequest(request);
             request.Done.WaitOne();
             request.Answer.Body = request.Body.ToArray();
@@ -33,25 +33,43 @@ namespace SharePointHost
         }
     }
 
-    // SimpleWorkerRequest that serves pages in subfolders and answers in bytes.
+    // SimpleWorkerRequest that serves pages in subfolders, takes a request body and answers in bytes.
     class WorkerRequest : SimpleWorkerRequest
     {
         readonly string verb;
         readonly string path;
+        readonly string contentType;
+        readonly byte[] body;
         public readonly Answer Answer = new Answer();
         public readonly MemoryStream Body = new MemoryStream();
         public readonly ManualResetEvent Done = new ManualResetEvent(false);
 
-        public WorkerRequest(string verb, string page, string query) : base(page, query, TextWriter.Null)
+        public WorkerRequest(string verb, string page, string query, string contentType, byte[] body) : base(page, query, TextWriter.Null)
         {
             this.verb = verb;
-            path = "/" + page;
+            path = HttpRuntime.AppDomainAppVirtualPath.TrimEnd('/') + "/" + page;
+            this.contentType = contentType;
+            this.body = body;
         }
 
         public override string GetHttpVerbName() { return verb; }
         public override string GetFilePath() { return path; }
         public override string GetUriPath() { return path; }
         public override string GetPathInfo() { return ""; }
+        public override byte[] GetPreloadedEntityBody() { return body; }
+        public override int GetPreloadedEntityBodyLength() { return body.Length; }
+        public override int GetTotalEntityBodyLength() { return body.Length; }
+        public override bool IsEntireEntityBodyIsPreloaded() { return true; }
+
+        public override string GetKnownRequestHeader(int index)
+        {
+            if (index == HeaderContentType)
+                return contentType;
+            if (index == HeaderContentLength)
+                return body.Length.ToString();
+            return base.GetKnownRequestHeader(index);
+        }
+
         public override void SendStatus(int statusCode, string statusDescription) { Answer.Status = statusCode; }
         public override void SendKnownResponseHeader(int index, string value) { Answer.Headers.Add(new[] { GetKnownResponseHeaderName(index), value }); }
         public override void SendUnknownResponseHeader(string name, string value) { Answer.Headers.Add(new[] { name, value }); }

@@ -9,7 +9,8 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // Starts the stand-in SharePoint host on a free loopback port over a copy of the site folder that the build lays out.
+    // Starts the stand-in SharePoint host on a free loopback port over a copy of the site folder that the build lays out,
+    // with the site collection at the server's root.
     public class HostFixture : IDisposable
     {
         public readonly string Repository;
@@ -17,7 +18,9 @@ namespace BackEnd.Tests
         public readonly HttpClient Client = new HttpClient();
         readonly Process process;
 
-        public HostFixture()
+        public HostFixture() : this("") { }
+
+        protected HostFixture(string virtualPath)
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(folder, "site", "bin")))
@@ -28,8 +31,8 @@ namespace BackEnd.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Site, "bin", "SharePointHost.exe") + "\" " + port + " \"" + Site + "\"") { UseShellExecute = false });
-            Client.BaseAddress = new Uri("http://127.0.0.1:" + port + "/");
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Site, "bin", "SharePointHost.exe") + "\" " + port + " \"" + Site + "\" " + virtualPath) { UseShellExecute = false });
+            Client.BaseAddress = new Uri("http://127.0.0.1:" + port + virtualPath + "/");
             for (int i = 0; ; i++)
             {
                 try { Client.GetAsync("").Wait(); return; }
@@ -42,6 +45,12 @@ namespace BackEnd.Tests
             process.Kill();
             Directory.Delete(Site, true);
         }
+    }
+
+    // The host with the site collection under a managed path.
+    public class ManagedPathHostFixture : HostFixture
+    {
+        public ManagedPathHostFixture() : base("/sites/team") { }
     }
 
     [CollectionDefinition("host")]
