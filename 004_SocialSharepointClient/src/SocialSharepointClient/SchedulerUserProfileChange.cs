@@ -34,6 +34,7 @@ namespace SocialSharepointClient
         private void Scheduler(object sender, EventArgs ea)
         {
             accountChange.Clear();
+            DateTime dtTick = DateTime.UtcNow;
             ContactData[] col = ups.GetUserColleagues("demo\\user1");
             StringBuilder sb = new StringBuilder();
             string accountname=null;
@@ -41,7 +42,7 @@ namespace SocialSharepointClient
             {
                 sb.Append(FillUserPropertyChange(contactData.AccountName));
             }
-            (Application.Current as App).dtStart = DateTime.UtcNow;
+            (Application.Current as App).dtStart = dtTick;
             
 
             if (accountChange.Count == 1)
@@ -62,7 +63,7 @@ namespace SocialSharepointClient
             {
                 if (ucd.PropertyName == null || ucd.Value == null)
                     continue;
-                if (ucd.EventTime > (Application.Current as App).dtStart.AddMinutes(-1))
+                if (ucd.EventTime > (Application.Current as App).dtStart)
                 {
                     if(!accountChange.Contains(ucd.UserAccountName))
                         accountChange.Add(ucd.UserAccountName);

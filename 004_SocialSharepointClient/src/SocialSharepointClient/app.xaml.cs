@@ -33,7 +33,7 @@ namespace SocialSharepointClient
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
-            dtStart = DateTime.UtcNow;
+            dtStart = DateTime.UtcNow.AddMinutes(-1);
         }
     }
 }

@@ -143,8 +143,8 @@ namespace SocialSharepointClient
         {
             float diff = 1;
             if (max-min > 0)
-                diff= 26 / (max - min);
-            return 10 +(max-(max - (count-min)))*(int)diff;
+                diff= 26f / (max - min);
+            return 10 +(long)((max-(max - (count-min)))*diff);
             
         }
      
