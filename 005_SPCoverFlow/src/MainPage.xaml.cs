@@ -53,7 +53,7 @@ namespace SPCoverFlow
 
         public void OnDocumentFailed(object sender, ClientRequestFailedEventArgs e)
         {
-
+            Dispatcher.BeginInvoke(() => MessageBox.Show(e.Message));
         }
 
         private void FillUserControlCollection()
@@ -68,7 +68,7 @@ namespace SPCoverFlow
         private UserControl CreateControlForItem(ListItem item)
         {
             UserControl oCtrl = null;
-            switch (item["File_x0020_Type"].ToString())
+            switch (Convert.ToString(item["File_x0020_Type"]))
             {
                 case "pptx":
                     oCtrl = new pagePPTX(item);

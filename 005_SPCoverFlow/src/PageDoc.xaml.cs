@@ -31,7 +31,7 @@ namespace SPCoverFlow
         {
 
             // Create the HttpWebRequest object for the MobileData.xml file
-            var _webRequest = (HttpWebRequest)WebRequest.Create(_docItem.Context.Url + "/_layouts/MobileDocHandler.ashx?doc=" + _docItem["FileRef"].ToString());
+            var _webRequest = (HttpWebRequest)WebRequest.Create(_docItem.Context.Url + "/_layouts/MobileDocHandler.ashx?doc=" + Uri.EscapeDataString(_docItem["FileRef"].ToString()));
             IAsyncResult requestAsyncResult = _webRequest.BeginGetResponse(new AsyncCallback(ReadCallback), _webRequest);
         }
 

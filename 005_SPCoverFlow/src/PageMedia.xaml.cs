@@ -33,7 +33,7 @@ namespace SPCoverFlow
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
 
-            Media.Source = new System.Uri(_mediaItem.Context.Url + _mediaItem["FileRef"].ToString()); ;
+            Media.Source = new System.Uri(new System.Uri(_mediaItem.Context.Url), _mediaItem["FileRef"].ToString());
         }
 
     }

@@ -28,7 +28,7 @@ namespace SPCoverFlow
         {
 
             // Create the HttpWebRequest object for the mobile presentation data
-            var _webRequest = (HttpWebRequest)WebRequest.Create(_pptxItem.Context.Url + "/_layouts/MobilePresentation.ashx?presentationId=" + _pptxItem["FileRef"].ToString());
+            var _webRequest = (HttpWebRequest)WebRequest.Create(_pptxItem.Context.Url + "/_layouts/MobilePresentation.ashx?presentationId=" + Uri.EscapeDataString(_pptxItem["FileRef"].ToString()));
             IAsyncResult requestAsyncResult = _webRequest.BeginGetResponse(new AsyncCallback(ReadCallback), _webRequest);
         }
 
