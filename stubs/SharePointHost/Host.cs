@@ -57,8 +57,6 @@ namespace SharePointHost
         public override string GetUriPath() { return path; }
         public override string GetPathInfo() { return ""; }
         public override byte[] GetPreloadedEntityBody() { return body; }
-        public override int GetPreloadedEntityBodyLength() { return body.Length; }
-        public override int GetTotalEntityBodyLength() { return body.Length; }
         public override bool IsEntireEntityBodyIsPreloaded() { return true; }
 
         public override string GetKnownRequestHeader(int index)
