@@ -28,7 +28,7 @@ namespace BackEnd.Tests
 
             var answer = await host.Client.GetAsync(url);
             Assert.Equal("application/x-silverlight-app", answer.Content.Headers.ContentType.MediaType);
-            byte[] placeholder = File.ReadAllBytes(Path.Combine(host.Repository, "001_VWPXVImageLibraryVisualWebPart1", "src", "SLXVImages.xap"));
+            byte[] placeholder = File.ReadAllBytes(Path.Combine(host.Repository, "VWPXVImageLibrary", "SLXVImages.xap"));
             Assert.Equal(placeholder, await answer.Content.ReadAsByteArrayAsync());
         }
     }
