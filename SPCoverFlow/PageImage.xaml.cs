@@ -23,8 +23,7 @@ namespace SPCoverFlow
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
 
-            string strImageUrl = new System.Uri(new System.Uri(_imgItem.Context.Url), _imgItem["FileRef"].ToString()).AbsoluteUri;
-            System.Uri uriImage = new System.Uri(strImageUrl);
+            System.Uri uriImage = new System.Uri(new System.Uri(_imgItem.Context.Url), _imgItem["FileRef"].ToString());
 
             imgDoc.Source = new BitmapImage(uriImage);
         }
